@@ -30,10 +30,10 @@ namespace UpdaterSettings
         /// Lower-case style keywords, matching the lower-case keys and values used in the settings
         /// text.
         /// </summary>
-        private const string FONTSTYLE_BOLD      = "bold";
-        private const string FONTSTYLE_ITALIC    = "italic";
-        private const string FONTSTYLE_UNDERLINE = "underline";
-        private const string FONTSTYLE_STRIKEOUT = "strikeout";
+        internal const string FONTSTYLE_BOLD      = "bold";
+        internal const string FONTSTYLE_ITALIC    = "italic";
+        internal const string FONTSTYLE_UNDERLINE = "underline";
+        internal const string FONTSTYLE_STRIKEOUT = "strikeout";
 
         private System.Windows.Forms.Timer fadeTimer;
         private System.ComponentModel.IContainer components;
@@ -327,14 +327,18 @@ namespace UpdaterSettings
         }
 
         /// <summary>
-        /// Both strings are drawn in black with the title font. TitleColor is not used here.
+        /// Both strings are drawn with the title font, the title in TitleColor and the description
+        /// in black.
         /// </summary>
         private void Notification_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             Graphics g = e.Graphics;
 
             // draw title
-            g.DrawString(_title, _titleFont, Brushes.Black, _titleRect);
+            using (Brush titleBrush = new SolidBrush(_titleColor))
+            {
+                g.DrawString(_title, _titleFont, titleBrush, _titleRect);
+            }
 
             // draw description
             g.DrawString(_description, _titleFont, Brushes.Black, _descriptionRect);

@@ -269,6 +269,7 @@ namespace UpdaterSettings
 			_notification.CloseRect = SettingsHelper.RectangleFromText(closeRectTextBox.Text);
 			_notification.SpeedFadeIn = speedFadeInTrackBar.Value;
 			_notification.SpeedFadeOut = speedFadeOutTrackBar.Value;
+			_notification.ShowTime = (int)showTimeUpDown.Value;
 			_notification.Transparency = transparencyTrackBar.Value;
 			_notification.TransparentColor = transparentColorWindow.BackColor;
 

@@ -988,6 +988,7 @@ namespace UpdaterSettings
             string      SECTION = "UPDATER";
 
             _updater.Language              = Ini.IniReadValue(SECTION, "language");
+            _updater.LanguagePackVersion   = Ini.IniReadValue(SECTION, "languagepackversion");
             _updater.RunMode               = SettingsHelper.RunModeFromString(Ini.IniReadValue(SECTION, "runmode"));
             _updater.LogoLarge             = Ini.IniReadValue(SECTION, "logolarge");
             _updater.LogoSmall             = Ini.IniReadValue(SECTION, "logosmall");
@@ -995,9 +996,7 @@ namespace UpdaterSettings
             _updater.SelfUpdate            = Ini.IniReadValue(SECTION, "selfupdate");
             _updater.LinkColorLink         = SettingsHelper.ColorFromText(Ini.IniReadValue(SECTION, "linkcolorlink"));
             _updater.LinkColorHover        = SettingsHelper.ColorFromText(Ini.IniReadValue(SECTION, "linkcolorhover"));
-            // Reads the key "customnotify", while UpdaterSettings.ToString writes
-            // "customnotification".
-            _updater.CustomNotifications   = (Ini.IniReadValue(SECTION, "customnotify").ToLower() == "true" ? true : false);
+            _updater.CustomNotifications   = (Ini.IniReadValue(SECTION, "customnotification").ToLower() == "true" ? true : false);
         }
 
         private void ParseUpdateInfoSettings(string fileName)
