@@ -48,7 +48,6 @@ namespace UpdaterSettings
             _descriptionSelection = new Selection(Rectangle.Empty);
             _closeSelection       = new Selection(Rectangle.Empty);
             _selectedObject       = SelectedObject.None;
-            DoubleBuffered        = true;
         }
         #endregion
 
