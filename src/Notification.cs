@@ -235,6 +235,19 @@ namespace UpdaterSettings
         #endregion
 
         #region Windows Forms Designer generated code
+        /// <summary>
+        /// Releases both timers and the skin image.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null) components.Dispose();
+                if (_skinImage != null) _skinImage.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -268,6 +281,13 @@ namespace UpdaterSettings
         /// </summary>
         protected void Initialize()
         {
+            // The previous skin is released first, so its file and handle are not held.
+            if (_skinImage != null)
+            {
+                BackgroundImage = null;
+                _skinImage.Dispose();
+            }
+
             // An unreadable or missing skin file is not reported. _skinImage stays null, and
             // fadeTimer_Tick then does nothing, so the popup never appears.
             try

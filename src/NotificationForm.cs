@@ -164,19 +164,32 @@ namespace UpdaterSettings
 		private void skinTextBox_TextChanged(object sender, EventArgs e)
 		{
 			// This runs on every keystroke. A relative name is checked against the process's
-			// current directory, and the preview skin is cleared whenever no such file exists.
-			if (File.Exists(skinTextBox.Text))
+			// current directory, and the preview skin is cleared whenever no such file exists or
+			// the file is not an image. The skin it replaces is released.
+			Image previous = notifyEditor.Skin;
+			Bitmap skin = null;
+			try
+			{
+				if (File.Exists(skinTextBox.Text)) skin = new Bitmap(skinTextBox.Text);
+			}
+			catch (Exception)
+			{
+				skin = null;
+			}
+
+			if (skin != null)
 			{
 				skinPictureBox.Image = Resources.pngAccept;
 				toolTip.SetToolTip(skinPictureBox, "File is loaded successfully!");
-				notifyEditor.Skin = new Bitmap(skinTextBox.Text);
+				notifyEditor.Skin = skin;
 			}
 			else
 			{
 				skinPictureBox.Image = Resources.pngExclamation;
-				toolTip.SetToolTip(skinPictureBox, "File does not exist!");
+				toolTip.SetToolTip(skinPictureBox, "File does not exist or is not an image!");
 				notifyEditor.Skin = null;
 			}
+			if (previous != null) previous.Dispose();
 		}
 
 		private void transparentColorButton_Click(object sender, EventArgs e)

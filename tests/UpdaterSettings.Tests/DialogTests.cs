@@ -150,6 +150,9 @@ namespace UpdaterSettings.Tests
 
                 Ui.WithDialog<NotificationForm>(open, dialog =>
                 {
+                    Ui.Get<TextBox>(dialog, "skinTextBox").Text = "desc.ini";
+                    Assert.Same(Properties.Resources.pngExclamation, Ui.Get<PictureBox>(dialog, "skinPictureBox").Image);
+                    Assert.Null(Ui.Get<NotifyEditor>(dialog, "notifyEditor").Skin);
                     Ui.Get<TextBox>(dialog, "skinTextBox").Text = "missing.bmp";
                     Assert.Same(Properties.Resources.pngExclamation, Ui.Get<PictureBox>(dialog, "skinPictureBox").Image);
                     Ui.Click(dialog, "cancelButton");
