@@ -174,7 +174,7 @@ namespace UpdaterSettings
 			}
 			catch (Exception)
 			{
-				skin = null;
+				// not an image: reported below like a missing file
 			}
 
 			if (skin != null)
