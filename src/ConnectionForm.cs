@@ -39,7 +39,7 @@ namespace UpdaterSettings
 			}
 		}
 
-		public bool AcceptCerfiticates
+		public bool AcceptCertificates
 		{
 			get
 			{

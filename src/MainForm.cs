@@ -186,7 +186,7 @@ namespace UpdaterSettings
 			using (ConnectionForm form = new ConnectionForm())
 			{
 				form.CheckConnection = connection.CheckConnection;
-				form.AcceptCerfiticates = connection.AcceptCertificates;
+				form.AcceptCertificates = connection.AcceptCertificates;
 				form.FtpUsername = connection.FtpUsername;
 				form.FtpPassword = connection.FtpPassword;
 				form.HttpUsername = connection.HttpUsername;
@@ -195,7 +195,7 @@ namespace UpdaterSettings
 				if (form.ShowDialog(this) == DialogResult.OK)
 				{
 					connection.CheckConnection = form.CheckConnection;
-					connection.AcceptCertificates = form.AcceptCerfiticates;
+					connection.AcceptCertificates = form.AcceptCertificates;
 					connection.FtpUsername = form.FtpUsername;
 					connection.FtpPassword = form.FtpPassword;
 					connection.HttpUsername = form.HttpUsername;
