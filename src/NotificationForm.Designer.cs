@@ -41,7 +41,7 @@ namespace UpdaterSettings
 			this.speedFadeInTrackBar = new System.Windows.Forms.TrackBar();
 			this.speedFadeInFastLabel = new System.Windows.Forms.Label();
 			this.speedFadeInSlowLabel = new System.Windows.Forms.Label();
-			this.label7 = new System.Windows.Forms.Label();
+			this.speedFadeOutSlowLabel = new System.Windows.Forms.Label();
 			this.speedFadeOutFastLabel = new System.Windows.Forms.Label();
 			this.speedFadeOutTrackBar = new System.Windows.Forms.TrackBar();
 			this.speedFadeOutLabel = new System.Windows.Forms.Label();
@@ -51,7 +51,7 @@ namespace UpdaterSettings
 			this.titleColorWindow = new System.Windows.Forms.PictureBox();
 			this.titleColorLabel = new System.Windows.Forms.Label();
 			this.transparencyYesLabel = new System.Windows.Forms.Label();
-			this.label2 = new System.Windows.Forms.Label();
+			this.transparencyNoLabel = new System.Windows.Forms.Label();
 			this.transparencyTrackBar = new System.Windows.Forms.TrackBar();
 			this.transparencyLabel = new System.Windows.Forms.Label();
 			this.skinPictureBox = new System.Windows.Forms.PictureBox();
@@ -292,15 +292,15 @@ namespace UpdaterSettings
 			this.speedFadeInSlowLabel.Text = "Slow";
 			this.speedFadeInSlowLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// label7
+			// speedFadeOutSlowLabel
 			// 
-			this.label7.AutoSize = true;
-			this.label7.Location = new System.Drawing.Point(125, 267);
-			this.label7.Name = "label7";
-			this.label7.Size = new System.Drawing.Size(30, 13);
-			this.label7.TabIndex = 37;
-			this.label7.Text = "Slow";
-			this.label7.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.speedFadeOutSlowLabel.AutoSize = true;
+			this.speedFadeOutSlowLabel.Location = new System.Drawing.Point(125, 267);
+			this.speedFadeOutSlowLabel.Name = "speedFadeOutSlowLabel";
+			this.speedFadeOutSlowLabel.Size = new System.Drawing.Size(30, 13);
+			this.speedFadeOutSlowLabel.TabIndex = 37;
+			this.speedFadeOutSlowLabel.Text = "Slow";
+			this.speedFadeOutSlowLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
 			// speedFadeOutFastLabel
 			// 
@@ -391,15 +391,15 @@ namespace UpdaterSettings
 			this.transparencyYesLabel.Text = "Yes";
 			this.transparencyYesLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// label2
+			// transparencyNoLabel
 			// 
-			this.label2.AutoSize = true;
-			this.label2.Location = new System.Drawing.Point(361, 302);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(21, 13);
-			this.label2.TabIndex = 45;
-			this.label2.Text = "No";
-			this.label2.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.transparencyNoLabel.AutoSize = true;
+			this.transparencyNoLabel.Location = new System.Drawing.Point(361, 302);
+			this.transparencyNoLabel.Name = "transparencyNoLabel";
+			this.transparencyNoLabel.Size = new System.Drawing.Size(21, 13);
+			this.transparencyNoLabel.TabIndex = 45;
+			this.transparencyNoLabel.Text = "No";
+			this.transparencyNoLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
 			// transparencyTrackBar
 			// 
@@ -475,7 +475,7 @@ namespace UpdaterSettings
 			this.Controls.Add(this.notifyEditor);
 			this.Controls.Add(this.skinPictureBox);
 			this.Controls.Add(this.transparencyYesLabel);
-			this.Controls.Add(this.label2);
+			this.Controls.Add(this.transparencyNoLabel);
 			this.Controls.Add(this.transparencyTrackBar);
 			this.Controls.Add(this.transparencyLabel);
 			this.Controls.Add(this.titleColorButton);
@@ -483,7 +483,7 @@ namespace UpdaterSettings
 			this.Controls.Add(this.titleColorLabel);
 			this.Controls.Add(this.showTimeUpDown);
 			this.Controls.Add(this.showTimeLabel);
-			this.Controls.Add(this.label7);
+			this.Controls.Add(this.speedFadeOutSlowLabel);
 			this.Controls.Add(this.speedFadeOutFastLabel);
 			this.Controls.Add(this.speedFadeOutTrackBar);
 			this.Controls.Add(this.speedFadeOutLabel);
@@ -555,7 +555,7 @@ namespace UpdaterSettings
 		private System.Windows.Forms.TrackBar speedFadeInTrackBar;
 		private System.Windows.Forms.Label speedFadeInFastLabel;
 		private System.Windows.Forms.Label speedFadeInSlowLabel;
-		private System.Windows.Forms.Label label7;
+		private System.Windows.Forms.Label speedFadeOutSlowLabel;
 		private System.Windows.Forms.Label speedFadeOutFastLabel;
 		private System.Windows.Forms.TrackBar speedFadeOutTrackBar;
 		private System.Windows.Forms.Label speedFadeOutLabel;
@@ -565,7 +565,7 @@ namespace UpdaterSettings
 		private System.Windows.Forms.PictureBox titleColorWindow;
 		private System.Windows.Forms.Label titleColorLabel;
 		private System.Windows.Forms.Label transparencyYesLabel;
-		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label transparencyNoLabel;
 		private System.Windows.Forms.TrackBar transparencyTrackBar;
 		private System.Windows.Forms.Label transparencyLabel;
 		private System.Windows.Forms.PictureBox skinPictureBox;
