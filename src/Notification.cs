@@ -81,10 +81,10 @@ namespace UpdaterSettings
             InitializeComponent();
 
             _skin                 = skinFile;
-            // 0xFF is full opacity, the highest level a fade in reaches unless Transparency is set
-            // lower.
-            _transparency         = 0xFF;
-            _currentTransparency  = 0;
+            // FADE_MAX is full opacity, the highest level a fade in reaches unless Transparency is
+            // set lower.
+            _transparency         = FADE_MAX;
+            _currentTransparency  = FADE_MIN;
             _showTime             = 30;
             _fadeMode             = FadeMode.In;
             _speedFadeIn          = 10;
@@ -183,13 +183,13 @@ namespace UpdaterSettings
         public int Transparency
         {
             get { return _transparency; }
-            // Any value outside 0..255 falls back to 0xFF (fully opaque) rather than to the
+            // Any value outside 0..255 falls back to FADE_MAX (fully opaque) rather than to the
             // nearest bound. For example, -5 and 300 both become 255.
             set
             {
                 _transparency = value;
-                if (_transparency < 0)   _transparency = 0xFF;
-                if (_transparency > 255) _transparency = 0xFF;
+                if (_transparency < FADE_MIN) _transparency = FADE_MAX;
+                if (_transparency > FADE_MAX) _transparency = FADE_MAX;
             }
         }
 
@@ -413,9 +413,9 @@ namespace UpdaterSettings
                     
                     // The form is hidden only once the level drops below zero. After that, a
                     // FadeIn starts again from 0.
-                    if (_currentTransparency < 0)
+                    if (_currentTransparency < FADE_MIN)
                     {
-                        _currentTransparency = 0;
+                        _currentTransparency = FADE_MIN;
                         Visible              = false;
                         fadeTimer.Stop();
                     }
@@ -427,7 +427,7 @@ namespace UpdaterSettings
             TransparencyKey = _transparentColor;
             // The integer step truncates to whole percent before scaling. For example, a level of
             // 200 gives 100*200/255 = 78, so Opacity is 0.78.
-            Opacity         = _currentTransparency > 0 ? (100 * _currentTransparency / FADE_MAX) / 100.0 : 0.0;
+            Opacity         = _currentTransparency > FADE_MIN ? (100 * _currentTransparency / FADE_MAX) / 100.0 : 0.0;
         }
         #endregion
     }
