@@ -300,7 +300,7 @@ namespace UpdaterSettings
 			_titleRect = SettingsHelper.RectangleFromText(titleRectTextBox.Text);
 			_descriptionRect = SettingsHelper.RectangleFromText(descriptionRectTextBox.Text);
 			_closeRect = SettingsHelper.RectangleFromText(closeRectTextBox.Text);
-			_titleFontFace = _titleFont.FontFamily.Name.ToString();
+			_titleFontFace = _titleFont.FontFamily.Name;
 			// SizeInPoints is truncated, not rounded. For example, a 9.75 pt font is saved as 9.
 			_titleFontSize = (int)_titleFont.SizeInPoints;
 			_titleFontStyle = SettingsHelper.FontStyleToText(_titleFont);

@@ -187,7 +187,7 @@ namespace UpdaterSettings
 		private void selfUpdateButton_Click(object sender, EventArgs e)
 		{
 			// The call is synchronous, so the dialog waits until it returns.
-			selfUpdateButton.Image = Internet.UrlExists(selfUpdateTextBox.Text.ToString()) ? global::UpdaterSettings.Properties.Resources.pngAccept : global::UpdaterSettings.Properties.Resources.pngExclamation;
+			selfUpdateButton.Image = Internet.UrlExists(selfUpdateTextBox.Text) ? global::UpdaterSettings.Properties.Resources.pngAccept : global::UpdaterSettings.Properties.Resources.pngExclamation;
 		}
 
 		/// <summary>
